@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class GameController : MonoBehaviour {
+
+    public bool DoorwayFound;
+    public Doorway currentDoor;
+
+}
