@@ -33,7 +33,7 @@ public class GameObject(string name)
     }
 
     public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-    // No hierarchy here: an object is its own only child.
+    // The stand-in has no hierarchy: this looks at the object itself.
     public T GetComponentInChildren<T>() => GetComponent<T>();
     public void SetActive(bool value) => Console.WriteLine($"{name} active: {value}");
 
